@@ -1,0 +1,6 @@
+namespace ProductEditorSettings.ViewModels
+{
+    public class SettingsViewModel
+    {
+    }
+}
